@@ -108,7 +108,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
         public ContentAlignment CheckAlignment { get; set; }
 
         internal override void Print(RunContext context) =>
-            context.Add((Checked ? "[x] " : "[ ] ") + Text);
+            context.Add((Checked ? "[x]" : "[ ]") + (string.IsNullOrEmpty(Text) ? "" : " " + Text));
     }
 
     public class ReportInfo : ARControl
