@@ -129,6 +129,12 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
+        internal static string Auto {
+            get {
+                return ResourceManager.GetString("Auto", resourceCulture);
+            }
+        }
+        
         internal static string AutoBiLevel {
             get {
                 return ResourceManager.GetString("AutoBiLevel", resourceCulture);
@@ -749,6 +755,18 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
+        internal static string DemographicsReportIPVersion {
+            get {
+                return ResourceManager.GetString("DemographicsReportIPVersion", resourceCulture);
+            }
+        }
+        
+        internal static string DemographicsReportIPVersionText {
+            get {
+                return ResourceManager.GetString("DemographicsReportIPVersionText", resourceCulture);
+            }
+        }
+        
         internal static string DeviceModes {
             get {
                 return ResourceManager.GetString("DeviceModes", resourceCulture);
@@ -1355,9 +1373,27 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
+        internal static string NoInsuranceString {
+            get {
+                return ResourceManager.GetString("NoInsuranceString", resourceCulture);
+            }
+        }
+        
         internal static string None {
             get {
                 return ResourceManager.GetString("None", resourceCulture);
+            }
+        }
+        
+        internal static string NoString {
+            get {
+                return ResourceManager.GetString("NoString", resourceCulture);
+            }
+        }
+        
+        internal static string NotApplicableString {
+            get {
+                return ResourceManager.GetString("NotApplicableString", resourceCulture);
             }
         }
         
@@ -2423,6 +2459,12 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
+        internal static string PressureSupport {
+            get {
+                return ResourceManager.GetString("PressureSupport", resourceCulture);
+            }
+        }
+        
         internal static string PressureSupportParamName {
             get {
                 return ResourceManager.GetString("PressureSupportParamName", resourceCulture);
@@ -2937,6 +2979,12 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
+        internal static string Tilt100 {
+            get {
+                return ResourceManager.GetString("Tilt100", resourceCulture);
+            }
+        }
+        
         internal static string TimedInspirationParamName {
             get {
                 return ResourceManager.GetString("TimedInspirationParamName", resourceCulture);
@@ -2988,6 +3036,12 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
         internal static string VolumeParamName {
             get {
                 return ResourceManager.GetString("VolumeParamName", resourceCulture);
+            }
+        }
+        
+        internal static string YesString {
+            get {
+                return ResourceManager.GetString("YesString", resourceCulture);
             }
         }
     }
