@@ -129,11 +129,6 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
-        internal static string Auto {
-            get {
-                return ResourceManager.GetString("Auto", resourceCulture);
-            }
-        }
         
         internal static string AutoBiLevel {
             get {
@@ -755,17 +750,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
-        internal static string DemographicsReportIPVersion {
-            get {
-                return ResourceManager.GetString("DemographicsReportIPVersion", resourceCulture);
-            }
-        }
         
-        internal static string DemographicsReportIPVersionText {
-            get {
-                return ResourceManager.GetString("DemographicsReportIPVersionText", resourceCulture);
-            }
-        }
         
         internal static string DeviceModes {
             get {
@@ -1373,11 +1358,6 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
-        internal static string NoInsuranceString {
-            get {
-                return ResourceManager.GetString("NoInsuranceString", resourceCulture);
-            }
-        }
         
         internal static string None {
             get {
@@ -1385,17 +1365,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
-        internal static string NoString {
-            get {
-                return ResourceManager.GetString("NoString", resourceCulture);
-            }
-        }
         
-        internal static string NotApplicableString {
-            get {
-                return ResourceManager.GetString("NotApplicableString", resourceCulture);
-            }
-        }
         
         internal static string NotEntered {
             get {
@@ -2459,11 +2429,6 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
-        internal static string PressureSupport {
-            get {
-                return ResourceManager.GetString("PressureSupport", resourceCulture);
-            }
-        }
         
         internal static string PressureSupportParamName {
             get {
@@ -2979,11 +2944,6 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
-        internal static string Tilt100 {
-            get {
-                return ResourceManager.GetString("Tilt100", resourceCulture);
-            }
-        }
         
         internal static string TimedInspirationParamName {
             get {
@@ -3036,12 +2996,6 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
         internal static string VolumeParamName {
             get {
                 return ResourceManager.GetString("VolumeParamName", resourceCulture);
-            }
-        }
-        
-        internal static string YesString {
-            get {
-                return ResourceManager.GetString("YesString", resourceCulture);
             }
         }
     }
