@@ -129,7 +129,6 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
-        
         internal static string AutoBiLevel {
             get {
                 return ResourceManager.GetString("AutoBiLevel", resourceCulture);
@@ -750,8 +749,6 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
-        
-        
         internal static string DeviceModes {
             get {
                 return ResourceManager.GetString("DeviceModes", resourceCulture);
@@ -1358,14 +1355,11 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
-        
         internal static string None {
             get {
                 return ResourceManager.GetString("None", resourceCulture);
             }
         }
-        
-        
         
         internal static string NotEntered {
             get {
@@ -2429,7 +2423,6 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
-        
         internal static string PressureSupportParamName {
             get {
                 return ResourceManager.GetString("PressureSupportParamName", resourceCulture);
@@ -2943,7 +2936,6 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
                 return ResourceManager.GetString("TherapyMode_VAPSTag", resourceCulture);
             }
         }
-        
         
         internal static string TimedInspirationParamName {
             get {
