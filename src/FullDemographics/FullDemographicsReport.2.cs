@@ -447,7 +447,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.FullDemographics
             });
             this.noDataFooter.Height = 0.21F;
             this.noDataFooter.Name = "noDataFooter";
-            this.noDataFooter.Visible = false;
+            this.noDataFooter.Visible = true;
             this.noDataFooter.Format += new EventHandler(this.noDataFooter_Format);
 
             ClearBorder(this.subreportNoData);
