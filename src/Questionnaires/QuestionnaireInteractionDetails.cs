@@ -88,7 +88,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Questionnaires
             textBoxVersion.Text = this._questionnaire.QuestionnaireVersion.ToString();
 
             //Question ans Answers
-            if (_questions.Count > 0)
+            if (_questions != null && _questions.Count > 0)
             {
                 Sections["detail"].Visible = true;
                 questionSubReports = new List<SectionReport>();
