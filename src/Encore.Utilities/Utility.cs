@@ -17,5 +17,16 @@ namespace Encore.Utilities
         {
             return time.AddHours(offset);
         }
+
+        /// <summary>
+        /// Converts an enumeration value to the text shown for it, its name.
+        /// </summary>
+        /// <typeparam name="T">The enumeration type.</typeparam>
+        /// <param name="value">The value.</param>
+        /// <returns>The name of the value.</returns>
+        public static string ConvertEnumToString<T>(T value)
+        {
+            return value.ToString();
+        }
     }
 }
