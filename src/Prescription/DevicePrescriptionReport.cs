@@ -79,6 +79,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Prescription
 
             else
             {
+                _reportFooter1.Visible = true;
                 _labelNoDataAvailable.Visible = true;
             }
 		}

@@ -86,7 +86,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Prescription
         {
             this._softwareVersion = softwareVersion;
 
-            fldPatientFullName.Text = patient.GetFullName(Resources.FullNameTemplate, patient.FirstName, patient.LastName, string.Empty);
+            fldPatientFullName.Text = Common.Header.GetFullName(Resources.FullNameTemplate, patient.FirstName, patient.LastName, string.Empty);
             // Replaces the designer's "Page {PageNumber} of {PageCount}" with the resource string.
             reportInfo1.FormatString = Resources.Page;
 
