@@ -4,12 +4,13 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build tests/Zentevik.Obtedex.ActiveReports.Interaction.Tests.csproj -c Release -nologo -v quiet
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+out=$(mktemp)
 set +e
 MONO_IOMAP=all xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net481/xunit.console.exe" \
-  tests/bin/Release/net48/Zentevik.Obtedex.ActiveReports.Interaction.Tests.dll -noshadow -parallel none | tee /tmp/xunit-out.txt
+  tests/bin/Release/net48/Zentevik.Obtedex.ActiveReports.Interaction.Tests.dll -noshadow -parallel none | tee "$out"
 rc=${PIPESTATUS[0]}
 set -e
-summary=$(grep -oE 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+' /tmp/xunit-out.txt | tail -1)
+summary=$(grep -oE 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+' "$out" | tail -1)
 if [ -n "$summary" ]; then
   read -r total errors failed skipped <<<"$(echo "$summary" | grep -oE '[0-9]+' | tr '\n' ' ')"
   echo "$((total - errors - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"
