@@ -35,6 +35,20 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
         {
             InitializeComponent();
         }
+
+        public ComponentsDetectedSubReport(PerformanceCheckData data)
+            : this()
+        {
+            // Both codes are read: code 0 and code 19 list different components.
+            if (data.PerformanceCheckCodes.ContainsKey(0))
+            {
+                _code0 = (PerformanceCheckCode0)data.PerformanceCheckCodes[0];
+            }
+            if (data.PerformanceCheckCodes.ContainsKey(19))
+            {
+                _code19 = (PerformanceCheckCode19)data.PerformanceCheckCodes[19];
+            }
+        }
         #endregion Constructors
 
         #region Properties

@@ -23,12 +23,24 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
         #region Setup/Init
 
         /// <summary>
-        /// The constructor is private, so instances come only from code inside this class, and
-        /// _code0 and _code19 are set there.
+        /// Used by the public constructor through this(), so the layout exists before _code0 and
+        /// _code19 are set.
         /// </summary>
         private ConnectivityAndDataSubReport()
         {
             InitializeComponent();
+        }
+
+        public ConnectivityAndDataSubReport(DataContainers.PerformanceCheckData data) : this()
+        {
+            if (data.PerformanceCheckCodes.ContainsKey(0))
+            {
+                _code0 = (PerformanceCheckCode0)data.PerformanceCheckCodes[0];
+            }
+            if (data.PerformanceCheckCodes.ContainsKey(19))
+            {
+                _code19 = (PerformanceCheckCode19)data.PerformanceCheckCodes[19];
+            }
         }
         #endregion
 

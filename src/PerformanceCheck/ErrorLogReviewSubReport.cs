@@ -44,6 +44,20 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
             InitializeComponent();
         }
 
+        //--------------------------------------------------------------------------------------------
+        public ErrorLogReviewSubReport(PerformanceCheckData data) : this()
+        {
+            _performanceCheckData = data;
+            if (data.PerformanceCheckCodes.ContainsKey(0))
+            {
+                _code0 = (PerformanceCheckCode0)data.PerformanceCheckCodes[0];
+            }
+            if (data.PerformanceCheckCodes.ContainsKey(19))
+            {
+                _code19 = (PerformanceCheckCode19)data.PerformanceCheckCodes[19];
+            }
+        }
+
 
         //--------------------------------------------------------------------------------------------
         private void ErrorLogReviewSubReport_ReportStart(object sender, EventArgs e)

@@ -48,6 +48,42 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
 			InitializeComponent();
 		}
 
+		public HumidificationSubReport( DataContainers.PerformanceCheckData data ) : this()
+		{
+			if ( data.PerformanceCheckCodes.ContainsKey( 0 ) )
+			{
+				_code0 = ( PerformanceCheckCode0 )data.PerformanceCheckCodes[ 0 ];
+			}
+
+			// Each of the other codes falls back to its newer-version code when absent.
+			if ( data.PerformanceCheckCodes.ContainsKey( 1 ) )
+			{
+				_code1 = ( PerformanceCheckCode1 )data.PerformanceCheckCodes[ 1 ];
+			}
+			else if ( data.PerformanceCheckCodes.ContainsKey( 10 ) )
+			{
+				_code1 = ( PerformanceCheckCode10 )data.PerformanceCheckCodes[ 10 ];
+			}
+
+			if ( data.PerformanceCheckCodes.ContainsKey( 2 ) )
+			{
+				_code2 = ( PerformanceCheckCode2 )data.PerformanceCheckCodes[ 2 ];
+			}
+			else if ( data.PerformanceCheckCodes.ContainsKey( 11 ) )
+			{
+				_code2 = ( PerformanceCheckCode11 )data.PerformanceCheckCodes[ 11 ];
+			}
+
+			if ( data.PerformanceCheckCodes.ContainsKey( 4 ) )
+			{
+				_code4 = ( PerformanceCheckCode4 )data.PerformanceCheckCodes[ 4 ];
+			}
+			else if ( data.PerformanceCheckCodes.ContainsKey( 13 ) )
+			{
+				_code4 = ( PerformanceCheckCode13 )data.PerformanceCheckCodes[ 13 ];
+			}
+		}
+
 		/// <summary>
 		/// ReportStart reads all four codes without null checks, so it should only run when this is
 		/// true.

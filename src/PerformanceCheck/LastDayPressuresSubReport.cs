@@ -27,6 +27,28 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
             InitializeComponent();
         }
 
+        public LastDayPressuresSubReport(PerformanceCheckData data) : this()
+        {
+            _performanceCheckData = data;
+            // The three checks in HasData are not exclusive, so each code is loaded on its own.
+            if (data.PerformanceCheckCodes.ContainsKey(2))
+            {
+                _code2 = (PerformanceCheckCode2)data.PerformanceCheckCodes[2];
+            }
+            if (data.PerformanceCheckCodes.ContainsKey(11))
+            {
+                _code11 = (PerformanceCheckCode11)data.PerformanceCheckCodes[11];
+            }
+            if (data.PerformanceCheckCodes.ContainsKey(3))
+            {
+                _code3 = (PerformanceCheckCode3)data.PerformanceCheckCodes[3];
+            }
+            if (data.PerformanceCheckCodes.ContainsKey(13))
+            {
+                _code13 = (PerformanceCheckCode13)data.PerformanceCheckCodes[13];
+            }
+        }
+
         public bool HasData
         {
             get

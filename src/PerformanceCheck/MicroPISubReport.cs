@@ -16,6 +16,15 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
             InitializeComponent();
         }
 
+        public MicroPISubReport(PerformanceCheckData data) : this()
+        {
+            _performanceCheckData = data;
+            if (data.PerformanceCheckCodes.ContainsKey(0))
+            {
+                _code0 = (TherapyDataContainers.PerformanceCheck.PerformanceCheckCode0)data.PerformanceCheckCodes[0];
+            }
+        }
+
         #region IPerformaceCheckSubReport Members
 
         public bool HasData

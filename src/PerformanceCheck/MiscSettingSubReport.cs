@@ -15,6 +15,28 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
             InitializeComponent();
         }
 
+        public MiscSettingSubReport(DataContainers.PerformanceCheckData data) : this()
+        {
+            // The sensor state is read from both code 0 and code 19.
+            if (data.PerformanceCheckCodes.ContainsKey(0))
+            {
+                _code0 = (PerformanceCheckCode0)data.PerformanceCheckCodes[0];
+            }
+            if (data.PerformanceCheckCodes.ContainsKey(19))
+            {
+                _code19 = (PerformanceCheckCode19)data.PerformanceCheckCodes[19];
+            }
+
+            if (data.PerformanceCheckCodes.ContainsKey(4))
+            {
+                _code4 = (PerformanceCheckCode4)data.PerformanceCheckCodes[4];
+            }
+            else if (data.PerformanceCheckCodes.ContainsKey(13))
+            {
+                _code4 = (PerformanceCheckCode13)data.PerformanceCheckCodes[13];
+            }
+        }
+
         /// <summary>
         /// True when at least one of the three codes is present, even if none of them holds a
         /// brightness state.

@@ -16,6 +16,12 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
     internal static class PerformanceCheckReportHelper
     {
         /// <summary>
+        /// The height of one report row in inches (the designer's row step). A row moves up by
+        /// this much for each row above it that is left out.
+        /// </summary>
+        public const float Paragraph = 0.25f;
+
+        /// <summary>
         /// Gets the ordered list of components to report on for Nirvana.
         /// </summary>
         public static List<PerformanceCheckReportComponent> GetNirvanaPerfCheckComponents()

@@ -21,6 +21,28 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck {
             InitializeComponent();
         }
 
+        public PressureSettingsSubReport(Zentevik.Obtedex.ActiveReports.DataContainers.PerformanceCheckData data) : this()
+        {
+            _performanceCheckData = data;
+            // The three checks in HasData are independent, so each code is loaded on its own.
+            if (data.PerformanceCheckCodes.ContainsKey(2))
+            {
+                _code2 = (Zentevik.Obtedex.TherapyDataContainers.PerformanceCheck.PerformanceCheckCode2)data.PerformanceCheckCodes[2];
+            }
+            if (data.PerformanceCheckCodes.ContainsKey(11))
+            {
+                _code11 = (Zentevik.Obtedex.TherapyDataContainers.PerformanceCheck.PerformanceCheckCode11)data.PerformanceCheckCodes[11];
+            }
+            if (data.PerformanceCheckCodes.ContainsKey(3))
+            {
+                _code3 = (Zentevik.Obtedex.TherapyDataContainers.PerformanceCheck.PerformanceCheckCode3)data.PerformanceCheckCodes[3];
+            }
+            if (data.PerformanceCheckCodes.ContainsKey(18))
+            {
+                _code18 = (Zentevik.Obtedex.TherapyDataContainers.PerformanceCheck.PerformanceCheckCode18)data.PerformanceCheckCodes[18];
+            }
+        }
+
         public bool HasData
         {
             get
