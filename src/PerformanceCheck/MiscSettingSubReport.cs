@@ -63,9 +63,13 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
                 txtDisplayAHIandMaskFitToPatient.Top = 0;
             }
 
-            // Unlike _code0 and _code19, _code4 is read with no null check here, so ReportStart
-            // assumes it is set even though HasData is true when any one code is present.
-            if (_code4.OptionalScreensEnabled)
+            // HasData is true when any one code is present, so without code 4 (or 13) the
+            // patient-screens line is hidden.
+            if (_code4 == null)
+            {
+                txtDisplayAHIandMaskFitToPatient.Visible = false;
+            }
+            else if (_code4.OptionalScreensEnabled)
             {
                 txtDisplayAHIandMaskFitToPatient.Text = Resources.PerformanceCheck_DisplayAHIandMaskFit;
             }

@@ -328,14 +328,16 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
                         }
                     }
                     break;
-                // CSV adds both entries with no null check or flag check, unlike the cases above.
+                // CSV adds each recorded entry with no flag check, unlike the cases above.
                 case PerformanceCheckCode11.VentModes.CSV:
-                    dictionary.Add(
-                        Res.PerformanceCheck_LastDayPressures_90PctEPAP,
-                        (float)code13.LastDayPressure0);
-                    dictionary.Add(
-                        Res.PerformanceCheck_LastDayPressures_AveragePS,
-                        (float)code13.LastDayPressure1);
+                    if (code13.LastDayPressure0 != null)
+                        dictionary.Add(
+                            Res.PerformanceCheck_LastDayPressures_90PctEPAP,
+                            (float)code13.LastDayPressure0);
+                    if (code13.LastDayPressure1 != null)
+                        dictionary.Add(
+                            Res.PerformanceCheck_LastDayPressures_AveragePS,
+                            (float)code13.LastDayPressure1);
                     break;
             }
 
