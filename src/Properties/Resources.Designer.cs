@@ -129,6 +129,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
+        
         internal static string AutoBiLevel {
             get {
                 return ResourceManager.GetString("AutoBiLevel", resourceCulture);
@@ -749,6 +750,8 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
+        
+        
         internal static string DeviceModes {
             get {
                 return ResourceManager.GetString("DeviceModes", resourceCulture);
@@ -1355,11 +1358,14 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
+        
         internal static string None {
             get {
                 return ResourceManager.GetString("None", resourceCulture);
             }
         }
+        
+        
         
         internal static string NotEntered {
             get {
@@ -2423,6 +2429,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
             }
         }
         
+        
         internal static string PressureSupportParamName {
             get {
                 return ResourceManager.GetString("PressureSupportParamName", resourceCulture);
@@ -2936,6 +2943,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Properties {
                 return ResourceManager.GetString("TherapyMode_VAPSTag", resourceCulture);
             }
         }
+        
         
         internal static string TimedInspirationParamName {
             get {
