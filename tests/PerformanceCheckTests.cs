@@ -55,12 +55,12 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Tests
             foreach (string printed in new[]
             {
                 Res.PerformanceCheck_ReportTitle, "Berg, Anna", "Lind, Eva", Res.PerformanceCheck_ErrorLogReview_Good,
-                Res.PerformanceCheck_ComponentsBatteryPack, "2.5", "96%", Res.PerformanceCheck_CPAP, Res.PerformanceCheck_LastDayPressures_CPAPPressure + "\n",
+                Res.PerformanceCheck_ComponentsBatteryPack, Res.LastDayAHI + "\n2.5", "96%", Res.PerformanceCheck_TherapyMode + "\n" + Res.PerformanceCheck_CPAP, Res.PerformanceCheck_LastDayPressures_CPAPPressure + "\n",
                 Pressure(8, 2), Res.PerformanceCheck_PFlex, Res.PerformanceCheck_RampType_SmartRamp, Pressure(4, 1),
                 PerformanceCheckReportHelper.FormatDuration(TimeSpan.FromMinutes(20)), Res.PerformanceCheck_TubingType22, Res.PerformanceCheck_AutoOnAutoOffTitle,
                 Res.PerformanceCheck_TherapyOnOffAutoOn, Res.PerformanceCheck_ConnectivityBluetooth,
                 string.Format(Res.PerformanceCheck_Misc_LCDScreenTypeFormat, Res.PerformanceCheck_TherapyDeviceLCDScreen_Dim), Res.PerformanceCheck_DisplayAHIandMaskFit,
-                Res.PerformanceCheck_BatteryPackWorks, Res.RiseTimeSettingParamName, "12 " + Res.PerformanceCheck_BreathsPerMinute, "1.5 " + Res.Seconds, "Page 1 of 1",
+                Res.PerformanceCheck_BatteryPackWorks, Res.RiseTimeSettingParamName, string.Format(Res.PerformanceCheck_BreathsPerMinute, 12), "1.5 " + Res.Seconds, "Page 1 of 1",
             })
             {
                 Assert.Contains(printed, text);
@@ -188,7 +188,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Tests
         {
             var data = Data(new PerformanceCheckCode11 { VentMode = mode }, new PerformanceCheckCode18 { BackupBreath = backup, BreathRate = (byte?)rate });
 
-            Assert.EndsWith(shown ? rate + " " + Res.PerformanceCheck_BreathsPerMinute : Res.NA, ReportText.Of(new BreathRateSubReport(data)));
+            Assert.EndsWith(shown ? string.Format(Res.PerformanceCheck_BreathsPerMinute, rate) : Res.NA, ReportText.Of(new BreathRateSubReport(data)));
         }
 
         [Fact]

@@ -62,7 +62,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
             }
             else
             {
-                this.txtBreathRate.Text = _code18.BreathRate.Value + " " + Resources.PerformanceCheck_BreathsPerMinute;
+                this.txtBreathRate.Text = string.Format(Resources.PerformanceCheck_BreathsPerMinute, _code18.BreathRate.Value);
             }
         }
 
