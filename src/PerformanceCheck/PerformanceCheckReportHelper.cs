@@ -16,6 +16,12 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
     internal static class PerformanceCheckReportHelper
     {
         /// <summary>
+        /// The height of one report row in inches (the designer's row step). A row moves up by
+        /// this much for each row above it that is left out.
+        /// </summary>
+        public const float Paragraph = 0.25f;
+
+        /// <summary>
         /// Gets the ordered list of components to report on for Nirvana.
         /// </summary>
         public static List<PerformanceCheckReportComponent> GetNirvanaPerfCheckComponents()
@@ -322,14 +328,16 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
                         }
                     }
                     break;
-                // CSV adds both entries with no null check or flag check, unlike the cases above.
+                // CSV adds each recorded entry with no flag check, unlike the cases above.
                 case PerformanceCheckCode11.VentModes.CSV:
-                    dictionary.Add(
-                        Res.PerformanceCheck_LastDayPressures_90PctEPAP,
-                        (float)code13.LastDayPressure0);
-                    dictionary.Add(
-                        Res.PerformanceCheck_LastDayPressures_AveragePS,
-                        (float)code13.LastDayPressure1);
+                    if (code13.LastDayPressure0 != null)
+                        dictionary.Add(
+                            Res.PerformanceCheck_LastDayPressures_90PctEPAP,
+                            (float)code13.LastDayPressure0);
+                    if (code13.LastDayPressure1 != null)
+                        dictionary.Add(
+                            Res.PerformanceCheck_LastDayPressures_AveragePS,
+                            (float)code13.LastDayPressure1);
                     break;
             }
 
