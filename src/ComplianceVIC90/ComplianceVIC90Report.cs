@@ -72,7 +72,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.ComplianceVIC90
             }
 
             // The helper is called even when _complianceVic90Data is null, so it must accept null;
-            // whatever it returns for null decides whether the footnote shows on the no-data page.
+            // it returns false for null, and the footnote sits in the hidden detail then anyway.
             if (ComplianceVIC90ReportHelper.DoesDataHaveInsufficientDays(_complianceVic90Data))
             {
                 labelInsufficientDaysFootnote.Visible = true;

@@ -42,9 +42,9 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.ComplianceVIC90
 
         public static bool DoesDataHaveInsufficientDays(ComplianceVIC90Data data)
         {
-            return ((int?) data.CompliantDaysIn90DayPeriod == null) ||
+            return data != null && (((int?) data.CompliantDaysIn90DayPeriod == null) ||
                    ((int?) data.CompliantDaysIn30DayPeriod == null) ||
-                   ((int?) data.DaysWithUsageIn90DayPeriod == null);
+                   ((int?) data.DaysWithUsageIn90DayPeriod == null));
         }
 
         public static DateTime? GetPreviousInteractionTime(ComplianceVIC90Data previousData)

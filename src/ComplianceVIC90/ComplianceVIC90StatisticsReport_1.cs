@@ -18,15 +18,21 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.ComplianceVIC90
         }
 
         /// <summary>
-        /// Fills every field once, at construction. Patient.Office and the string data members are
-        /// read without null checks, so callers must supply them.
+        /// Fills every field once, at construction. With null data the fields stay empty; a null
+        /// patient or office leaves the office empty. The string data members are read without
+        /// null checks, so callers must supply them.
         /// </summary>
         public ComplianceVIC90StatisticsReport(Zentevik.Obtedex.ActiveReports.DataContainers.Patient patient, Zentevik.Obtedex.ActiveReports.DataContainers.ComplianceVIC90Data data)
             : this()
         {
+            if (data == null)
+            {
+                return;
+            }
+
             this.fieldRecordedBy.Text = data.RecordedBy;
             this.fieldProvidedBy.Text = data.ProvidedBy;
-            this.fieldOffice.Text = patient.Office.FacilityName;
+            this.fieldOffice.Text = patient?.Office?.FacilityName;
             this.fieldInteractionDate.Text = data.InteractionTime.ToShortDateString();
             // Dots are inserted from the highest index down, so each insert leaves the earlier
             // positions unshifted. For example, "ABCDEFGHIJKL" becomes "ABC.DEFG.HIJK.L". The code

@@ -14,7 +14,6 @@ namespace Zentevik.Obtedex.ActiveReports.Common.Workarounds
         public static void CleanupCustomControl(CustomControl control)
         {
             control.Control.Dispose();
-            control.Control = null;
         }
     }
 }
