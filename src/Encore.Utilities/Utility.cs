@@ -19,6 +19,17 @@ namespace Encore.Utilities
         }
 
         /// <summary>
+        /// Converts an enumeration value to the text shown for it, its name.
+        /// </summary>
+        /// <typeparam name="T">The enumeration type.</typeparam>
+        /// <param name="value">The value.</param>
+        /// <returns>The name of the value.</returns>
+        public static string ConvertEnumToString<T>(T value)
+        {
+            return value.ToString();
+        }
+
+        /// <summary>
         /// Formats an NHS number as its three groups of digits (3-3-4), e.g. "123 456 7890".
         /// </summary>
         /// <param name="nhsNumber">The NHS number, with or without separators.</param>
