@@ -50,10 +50,10 @@ namespace GrapeCity.ActiveReports
             {
                 ReportStart?.Invoke(this, EventArgs.Empty);
                 if (!nested)
-                    context.StartPage();
+                    context.StartPage(true);
                 foreach (Section section in Sections)
                 {
-                    if (section is PageHeader || section is PageFooter)
+                    if (section is PageHeader || section is PageFooter || (!nested && section is ReportHeader))
                         continue;
                     if (section is Detail)
                         PrintRows(section, nested);
@@ -150,7 +150,8 @@ namespace GrapeCity.ActiveReports
             _pageCountFillers.Add(count => page.Texts[index] = page.Texts[index].Replace("{PageCount}", count.ToString()));
         }
 
-        public void StartPage()
+        /// Opens a page: PageStart, then on the first page the report header, then the page header.
+        public void StartPage(bool first = false)
         {
             PageNumber++;
             Page = new Page();
@@ -158,6 +159,10 @@ namespace GrapeCity.ActiveReports
             _pageHasBody = false;
             _breakPending = false;
             _root.RaisePageStart();
+            if (first)
+                foreach (Section section in _root.Sections)
+                    if (section is ReportHeader)
+                        PrintSection(section, false);
             foreach (Section section in _root.Sections)
                 if (section is PageHeader)
                     Print(section);
