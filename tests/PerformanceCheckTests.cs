@@ -50,7 +50,6 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Tests
             var patient = new Patient { FirstName = "Anna", LastName = "Berg" };
 
             string text = ReportText.Of(new PerformanceCheckReport("1.0", Data(code1, code2, code3, code4, code11, code13, code18, code19), patient));
-            System.IO.File.WriteAllText("/tmp/pc-report.txt", text);
 
             foreach (string printed in new[]
             {

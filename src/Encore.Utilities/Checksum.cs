@@ -11,6 +11,8 @@ namespace Encore.Utilities
         /// <summary>
         /// Gets the check code of a 30-day compliance summary: four hexadecimal digits computed from the
         /// summary's start date and its count of days with more than 4 hours.
+        /// The rule is this library's own, as the product's rule is in no source here, so a code that a real
+        /// device shows will print as unconfirmed data.
         /// </summary>
         /// <param name="startDateFromDevice">The first day of the summary.</param>
         /// <param name="daysMoreThan4Hours">The number of days with more than 4 hours of therapy.</param>
