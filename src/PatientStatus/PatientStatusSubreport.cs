@@ -26,30 +26,12 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PatientStatus
         }
 
         /// <summary>
-        /// Constructor for a patient activation
+        /// Constructor for a patient activation or deactivation: fills the date and time of the
+        /// status change and the user who entered it.
         /// </summary>
-        /// <param name="data">The activation, its time already in the patient's local time</param>
-        public PatientStatusSubreport(PatientActivationData data)
+        /// <param name="data">The activation or deactivation, its time already in the patient's local time</param>
+        public PatientStatusSubreport(InteractionData data)
             : this()
-        {
-            this.FillFields(data);
-        }
-
-        /// <summary>
-        /// Constructor for a patient deactivation
-        /// </summary>
-        /// <param name="data">The deactivation, its time already in the patient's local time</param>
-        public PatientStatusSubreport(PatientDeactivationData data)
-            : this()
-        {
-            this.FillFields(data);
-        }
-
-        /// <summary>
-        /// Fills the date and time of the status change and the user who entered it.
-        /// </summary>
-        /// <param name="data">The activation or deactivation</param>
-        private void FillFields(InteractionData data)
         {
             this.fldInteractionDate.Text = data.InteractionTime.ToShortDateString() + " " + data.InteractionTime.ToShortTimeString();
             this.fldEnteredBy.Text = Header.GetFullName(Resources.FullNameTemplate, data.CreatedByFirstName, data.CreatedByLastName, data.CreatedByTitle);
