@@ -20,14 +20,9 @@ namespace C1.Win.C1Chart
 
     public class Margin
     {
-        private int left, top, right, bottom;
-
+        /// <summary>Sets the plot margins; the stand-in draws nothing, so they are not kept.</summary>
         public void SetMargins(int left, int top, int right, int bottom)
         {
-            this.left = left;
-            this.top = top;
-            this.right = right;
-            this.bottom = bottom;
         }
     }
 
