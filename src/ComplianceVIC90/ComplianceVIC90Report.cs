@@ -68,6 +68,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.ComplianceVIC90
             if (null == _complianceVic90Data)
             {
                 detail.Visible = false;
+                best30DayGraphSection.Visible = false;
                 NoDataAvailableSection.Visible = true;
             }
 
