@@ -105,10 +105,8 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PatientHistory
             double patientTimeZoneOffset = 0;
             if (patient != null)
                 patientTimeZoneOffset = patient.PatientTimeZoneOffset;
-            // Taken from InteractionTime before any conversion below, so the header date is the
-            // stored date, while the conversions affect only the time the detail subreport shows.
-            // An interaction near midnight can therefore show a header date one day off from its
-            // local detail time.
+            // Taken from InteractionTime before any conversion below; cases that convert the time
+            // take the header date from the converted time instead, so it matches the detail.
             string interactionDate;
             foreach (InteractionData interaction in interactionData)
             {
@@ -132,7 +130,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PatientHistory
                         // second report from the same list would apply the offset twice.
                         questionnaireData.InteractionTime = questionnaireData.InteractionTime.ToLocalTime(patientTimeZoneOffset);
                         _subReports.Add(new QuestionnaireInteractionDetails(questionnaireData,questionList));
-                        _subReportHeaders.Add(new InteractionReportHeader(interactionDate, questionnaireData.QuestionnaireTitle, false));
+                        _subReportHeaders.Add(new InteractionReportHeader(questionnaireData.InteractionTime.ToShortDateString(), questionnaireData.QuestionnaireTitle, false));
                         break;
 
                     case ReportingDataContainerType.DeviceRxInteraction:
@@ -174,14 +172,14 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PatientHistory
                         var patientActivation = (PatientActivationData)interaction;
                         patientActivation.InteractionTime = patientActivation.InteractionTime.ToLocalTime(patientTimeZoneOffset);
                         _subReports.Add(new PatientStatusSubreport(patientActivation));
-                        _subReportHeaders.Add(new InteractionReportHeader(interactionDate, Resources.PatientActive, false));
+                        _subReportHeaders.Add(new InteractionReportHeader(patientActivation.InteractionTime.ToShortDateString(), Resources.PatientActive, false));
                         break;
 
                     case ReportingDataContainerType.PatientDeactivation:
                         var patientDeactivation = (PatientDeactivationData)interaction;
                         patientDeactivation.InteractionTime = patientDeactivation.InteractionTime.ToLocalTime(patientTimeZoneOffset);
                         _subReports.Add(new PatientStatusSubreport(patientDeactivation));
-                        _subReportHeaders.Add(new InteractionReportHeader(interactionDate, Resources.PatientInactive, false));
+                        _subReportHeaders.Add(new InteractionReportHeader(patientDeactivation.InteractionTime.ToShortDateString(), Resources.PatientInactive, false));
                         break;
 
                     case ReportingDataContainerType.PatientContactInteraction:
@@ -189,7 +187,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PatientHistory
                             interaction as PatientContactInteraction;
                         patientContactInteraction.InteractionTime = patientContactInteraction.InteractionTime.ToLocalTime(patientTimeZoneOffset);
                         _subReports.Add(new PatientContactSubReport(patientContactInteraction));
-                        _subReportHeaders.Add(new InteractionReportHeader(interactionDate, Resources.Patient_Contact, false));
+                        _subReportHeaders.Add(new InteractionReportHeader(patientContactInteraction.InteractionTime.ToShortDateString(), Resources.Patient_Contact, false));
                         break;
 
                     case ReportingDataContainerType.ESSQuestionnaire:
@@ -200,7 +198,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PatientHistory
                         var essData =
                            interaction as Zentevik.Obtedex.ActiveReports.DataContainers.Questionnaires.ESSQuestionnaireData;
                         _subReports.Add(new ESSQuestionnaire(essData));
-                        _subReportHeaders.Add(new InteractionReportHeader(interactionDate, Resources.ESS_Summary, false));
+                        _subReportHeaders.Add(new InteractionReportHeader(interaction.InteractionTime.ToShortDateString(), Resources.ESS_Summary, false));
                         break;
                         
                     case ReportingDataContainerType.FOSQuestionnaire:
@@ -209,7 +207,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PatientHistory
                         var fosqData =
                             interaction as Zentevik.Obtedex.ActiveReports.DataContainers.Questionnaires.FOSQQuestionnaireData;
                         _subReports.Add(new FOSQuestionnaire(fosqData));
-                        _subReportHeaders.Add(new InteractionReportHeader(interactionDate, Resources.FOSQ30Questionnaire, false));
+                        _subReportHeaders.Add(new InteractionReportHeader(interaction.InteractionTime.ToShortDateString(), Resources.FOSQ30Questionnaire, false));
                         break;
                         
                     case ReportingDataContainerType.ShortFOSQuestionnaire:
@@ -220,7 +218,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PatientHistory
                                 Zentevik.Obtedex.ActiveReports.DataContainers.Questionnaires.
                                     ShortFOSQQuestionnaireData;
                         _subReports.Add(new ShortFOSQuestionnaire(shortFosqData));
-                        _subReportHeaders.Add(new InteractionReportHeader(interactionDate, Resources.FOSQ10Questionnaire, false));
+                        _subReportHeaders.Add(new InteractionReportHeader(interaction.InteractionTime.ToShortDateString(), Resources.FOSQ10Questionnaire, false));
                         break;
                         
                     case ReportingDataContainerType.FollowUpQuestionnaire:
@@ -229,7 +227,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PatientHistory
                         var followUpData =
                         interaction as Zentevik.Obtedex.ActiveReports.DataContainers.Questionnaires.FollowUpQuestionnaireData;
                         _subReports.Add(new FollowUpQuestionnaire(followUpData));
-                        _subReportHeaders.Add(new InteractionReportHeader(interactionDate, Resources.FollowUpForm, false));
+                        _subReportHeaders.Add(new InteractionReportHeader(interaction.InteractionTime.ToShortDateString(), Resources.FollowUpForm, false));
                         break;
                     // Message, order, compliance and performance-check interactions are passed
                     // through without time zone conversion, unlike the activation, contact and
