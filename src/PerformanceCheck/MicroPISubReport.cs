@@ -120,7 +120,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
                                     // Low battery leaves its 0.725 row free, so the fault line
                                     // takes that row instead of its default at 1.
                                     lblCheckMicroPI.Top = .725F;
-                                    detail.Height = .75F;
+                                    detail.Height = lblCheckMicroPI.Top + lblCheckMicroPI.Height;
                                 }
             else if (!hadFault)
                                     {
