@@ -2,7 +2,7 @@
 // FullDemographicsReport - noDataFooter_Format, FullDemographicsReport_PageStart and detail_Format - written
 // for another data model (a DataContainer of ReportDisplayFields, Constants and resource keys that this
 // project does not have). The copies in FullDemographicsReport.cs are the ones that fit the rest of the
-// project and the designer half in FullDemographicsReport.2.cs.
+// project and the designer half in FullDemographicsReport.Designer.cs.
 namespace Zentevik.Obtedex.ActiveReports.Interaction.FullDemographics
 {
     using System;
