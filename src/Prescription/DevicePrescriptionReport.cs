@@ -72,7 +72,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Prescription
             {
                 _chartSubReports = new List<GrapeCity.ActiveReports.SectionReport>()
                 { 
-                    new DevicePrescriptionSettings(_reportLogic.RxInteraction) as GrapeCity.ActiveReports.SectionReport
+                    new DevicePrescriptionSettings(_reportLogic.RxInteraction)
                 };
                 this.DataSource = _chartSubReports;
             }
