@@ -29,8 +29,8 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
         public AutoTrialStatusSubReport(PerformanceCheckData data) : this()
         {
             // Code 4 takes precedence when both codes are present. Code 13 is stored as a
-            // PerformanceCheckCode4 and is read through the same members. If neither code is
-            // present, _code4 stays null.
+            // PerformanceCheckCode13, which derives from PerformanceCheckCode4, and is read through
+            // the same members. If neither code is present, _code4 stays null.
             if (data.PerformanceCheckCodes.ContainsKey(4))
                 this._code4 = (PerformanceCheckCode4)data.PerformanceCheckCodes[4];
             else if (data.PerformanceCheckCodes.ContainsKey(13))
