@@ -41,7 +41,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Tests
             string text = ReportText.Of(new ComplianceVIC90Report("1.0", new List<ComplianceVIC90Data> { current, previous }, NewPatient()));
 
             Assert.Contains(Properties.Resources.ComplianceVIC90_ReportTitle, text);
-            Assert.Contains("ABC.DEFG.HIJK.L", text);
+            Assert.Contains("ABC.DEF.GHI.JKL", text);
             Assert.Contains(string.Format(Properties.Resources.TotalDurationTemplate, current.StartDate.ToShortDateString(), current.EndDate.ToShortDateString(), 90), text);
             Assert.Contains("63 (70%)", text);
             Assert.Contains("81 (90%)", text);

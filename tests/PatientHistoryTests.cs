@@ -121,7 +121,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Tests
                 "Mask discomfort?\n[x]", R.FollowUpForm, stored.ToShortDateString() + "\nLind, Eva \nSaved", R.PatientMessage_ReportTitle,
                 stored.ToShortDateString() + "\nDate:\nReceived by:\nModem", R.InteractionTypeMessagesClearedOnDevice, "ORD-5", R.HL7Order,
                 "24 (80%)", R.Phone_In_Compliance + dated, "24 (80%)", R.ComplianceVIC + dated,
-                "ABC.DEFG.HIJK.L", R.ComplianceVIC90 + dated, "Lind, Eva", R.PerformanceCheck_ReportTitle + "\n",
+                "ABC.DEF.GHI.JKL", R.ComplianceVIC90 + dated, "Lind, Eva", R.PerformanceCheck_ReportTitle + "\n",
             };
             int at = 0;
             for (int i = 0; i < sections.Length; i += 2)

@@ -35,9 +35,9 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.ComplianceVIC90
             this.fieldOffice.Text = patient?.Office?.FacilityName;
             this.fieldInteractionDate.Text = data.InteractionTime.ToShortDateString();
             // Dots are inserted from the highest index down, so each insert leaves the earlier
-            // positions unshifted. For example, "ABCDEFGHIJKL" becomes "ABC.DEFG.HIJK.L". The code
-            // needs at least 11 characters, or Insert throws.
-            this.fieldVIC90Code.Text = data.VIC90Code.Insert(11, ".").Insert(7, ".").Insert(3, ".");
+            // positions unshifted. For example, "ABCDEFGHIJKL" becomes "ABC.DEF.GHI.JKL". The code
+            // needs at least 9 characters, or Insert throws.
+            this.fieldVIC90Code.Text = data.VIC90Code.Insert(9, ".").Insert(6, ".").Insert(3, ".");
 
             // The third placeholder of the template gets the day count computed by the helper from
             // the same start and end dates shown.
