@@ -92,6 +92,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Tests
             string text = ReportText.Of(new PatientMessagesClearedReport("1.0", data, NewPatient()));
 
             Assert.Contains(R.InteractionTypeMessagesClearedOnDevice, text);
+            Assert.Contains("Date:\n" + When.ToString(System.Globalization.CultureInfo.CurrentCulture), text);
             Assert.Contains(When.ToShortDateString(), text);
             Assert.Contains(R.PrescriptionType_SDCard, text);
         }

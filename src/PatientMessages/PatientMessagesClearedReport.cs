@@ -69,7 +69,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PatientMessages
                 new InteractionReportHeader(
                     strInteractionReportHeaderTimestamp,
                     ActiveReports.Interaction.Properties.Resources.InteractionTypeMessagesClearedOnDevice,
-                    false);
+                    true);
 
             // The detail section hosts the interaction header, a separator line and this sub
             // report, all built from the same data instance.
