@@ -32,12 +32,15 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Tests
             };
             var patient = new Patient { FirstName = "Anna", LastName = "Berg" };
 
-            List<string> lines = ReportText.Lines(new CustomQuestionnaireReport("2.1", data, patient));
+            var report = new CustomQuestionnaireReport("2.1", data, patient);
+            List<string> lines = ReportText.Lines(report);
 
             Assert.Equal("Sleep check", lines[0]);
             Assert.Contains(When.ToShortDateString(), lines);
             int first = lines.IndexOf("How did you sleep?") - 1;
             Assert.Equal(new[] { "1", "How did you sleep?", "Well", "2", "Any pain?", Environment.NewLine, "*" }, lines.GetRange(first, 7));
+            // The page header, shown from page 2 on, carries the patient's name.
+            Assert.Equal("Berg, Anna ", ((GrapeCity.ActiveReports.SectionReportModel.Label)report.Sections["pageHeader"].Controls["fldPatientFullName"]).Text);
         }
 
         [Fact]

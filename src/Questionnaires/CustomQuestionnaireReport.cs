@@ -77,9 +77,6 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Questionnaires
         /// <param name="e">e.</param>
         private void CustomQuestionnaireReport_ReportStart(object sender, EventArgs e)
         {
-            // Clears whatever text the resources applied to this label in InitializeComponent.
-            fldPatientFullName.Text = null;
-
             // Without a valid printer the designer's 8.5 x 11 inch paper stays in effect;
             // otherwise the printer's default paper kind replaces it.
             if(Document.Printer.PrinterSettings.IsValid)
@@ -108,6 +105,7 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Questionnaires
                 // The header subreport needs both the patient and the interaction, since its title
                 // comes from the questionnaire title.
                 this.Sections["Header"].Visible = true;
+                fldPatientFullName.Text = Common.Header.GetFullName(Resources.FullNameTemplate, _patient.FirstName, _patient.LastName, string.Empty);
                 Common.Header subreportHeader = new Common.Header(_patient);
                 subreportHeader.ReportTitle = _interaction.QuestionnaireTitle;
                 this.srptHeader.Report = subreportHeader;
