@@ -101,6 +101,19 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.Tests
             }
         }
 
+        [Fact]
+        public void HumidificationClosesTheGapsOfEveryHiddenRowAboveItsSpacer()
+        {
+            // A disconnected humidifier with no last-day settings shows only the current mode row.
+            var code4 = new PerformanceCheckCode4();
+            code4.Humidification.HumidificationStatus = HumdificationStatus.Disconnected;
+            var report = new HumidificationSubReport(Data(new PerformanceCheckCode0(), new PerformanceCheckCode1(), new PerformanceCheckCode2(), code4));
+
+            report.Run();
+
+            Assert.Equal(0.75f, report.lblSpacer.Top, 3);
+        }
+
         [Theory]
         [InlineData(Modes.CPAP, TherapyModeVariantFlags.None, "CPAPPressure", null)]
         [InlineData(Modes.CPAPCheck, TherapyModeVariantFlags.ManualStart, "CPAPCheckBaseline", "LastSessionEZStart")]

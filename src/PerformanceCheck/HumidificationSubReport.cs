@@ -316,9 +316,6 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
 				orginalHeight += deltaHeight;
 			}
 
-			// The spacer is moved here, before the two header checks below add their gaps to
-			// orginalHeight, so those later additions do not shift it.
-			lblSpacer.Top -= orginalHeight;
 			if ( !lastSettingsVisible )
 			{
 				lblLastHumidifierSettings.Visible = false;
@@ -332,6 +329,8 @@ namespace Zentevik.Obtedex.ActiveReports.Interaction.PerformanceCheck
 				deltaHeight = lblCurrentHumidification.Top - lblHumidification.Top;
 				orginalHeight += deltaHeight;
 			}
+
+			lblSpacer.Top -= orginalHeight;
 		}
 
 		/// <summary>
